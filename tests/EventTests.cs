@@ -1,3 +1,4 @@
+using System;
 using AxMotionCaptureOcx;
 using Xunit;
 
@@ -18,9 +19,9 @@ public class EventTests
 	public void MouseEventsReachHandlers()
 	{
 		var got = new System.Collections.Generic.List<string>();
-		__MotionCapture_MouseDownXYEventHandler down = (s, e) => got.Add($"{e.button} {e.shift} {e.x} {e.y}");
-		__MotionCapture_MouseMoveXYEventHandler move = (s, e) => got.Add($"{e.button} {e.shift} {e.x} {e.y}");
-		__MotionCapture_MouseUpXYEventHandler up = (s, e) => got.Add($"{e.button} {e.shift} {e.x} {e.y}");
+		__MotionCapture_MouseDownXYEventHandler down = (s, e) => got.Add(FormattableString.Invariant($"{e.button} {e.shift} {e.x} {e.y}"));
+		__MotionCapture_MouseMoveXYEventHandler move = (s, e) => got.Add(FormattableString.Invariant($"{e.button} {e.shift} {e.x} {e.y}"));
+		__MotionCapture_MouseUpXYEventHandler up = (s, e) => got.Add(FormattableString.Invariant($"{e.button} {e.shift} {e.x} {e.y}"));
 		down(this, new __MotionCapture_MouseDownXYEvent(1, 2, 3.5f, 4));
 		move(this, new __MotionCapture_MouseMoveXYEvent(2, 1, 5, 6.5f));
 		up(this, new __MotionCapture_MouseUpXYEvent(4, 3, 7.5f, 8));
